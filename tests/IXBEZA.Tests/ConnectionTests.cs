@@ -1,4 +1,6 @@
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using DeviceStub;
 using Xunit;
@@ -71,6 +73,31 @@ namespace IXBEZA.Tests
         }
 
         [Fact]
+        public void UnansweredConnection_IsGivenUpAfterThreeSeconds()
+        {
+            using (Window w = new Window())
+            {
+                TcpListener full = new TcpListener(IPAddress.Loopback, 0);
+                full.Start(1);
+                int port = ((IPEndPoint)full.LocalEndpoint).Port;
+                TcpClient[] queued = { new TcpClient(), new TcpClient(), new TcpClient() };
+                foreach (TcpClient client in queued)
+                    client.BeginConnect(IPAddress.Loopback, port, null, null);
+                w.Set("target_ip_txt", "127.0.0.1");
+                w.Set("target_port_txt", port.ToString());
+                w.Click("btn_con");
+                w.Pump(2.5);
+                Assert.Contains("正在连接", w.Text("lb_status"));
+                Assert.False(w.Find<TextBox>("target_ip_txt").Enabled);
+                w.Expect("lb_status", "连接超时", 2);
+                Assert.True(w.Find<TextBox>("target_ip_txt").Enabled);
+                full.Stop();
+                foreach (TcpClient client in queued)
+                    client.Close();
+            }
+        }
+
+        [Fact]
         public void ModbusTcp_FramesEveryRequest()
         {
             using (Window w = new Window())
@@ -107,6 +134,10 @@ namespace IXBEZA.Tests
                     w.Expect("txt_series", "OTHER-2");
                 }
                 Assert.True(w.WaitFor(() => devices.Items.Count == 1));
+                w.Click("btn_con");
+                w.Click("btn_con");
+                w.Expect("lb_con_statu", "监听中");
+                Assert.True(w.WaitFor(() => devices.Items.Count == 1, 3));
             }
         }
 
