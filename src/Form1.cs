@@ -528,9 +528,11 @@ namespace IXBEZA
             byte[] pdu;
             if (modbus_tcp)
             {
-                if (rx.Count < 8 || rx.Count < 6 + (rx[4] << 8 | rx[5]))
+                if (rx.Count < 8)
                     return;
                 int length = rx[4] << 8 | rx[5];
+                if (rx.Count < 6 + length)
+                    return;
                 if ((rx[0] << 8 | rx[1]) != pending.tid || rx[6] != SLAVE || length < 2)
                 {
                     rx.Clear();
