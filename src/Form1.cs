@@ -557,7 +557,9 @@ namespace IXBEZA
                 pdu = rx.GetRange(1, length - 3).ToArray();
             }
             rx.Clear();
-            if ((pdu[0] & 0x7F) != pending.pdu[0])
+            // a read's answer holds as many bytes as were asked for: RTU has no transaction id to tell a late reply by
+            int count = pending.pdu[3] << 8 | pending.pdu[4];
+            if ((pdu[0] & 0x7F) != pending.pdu[0] || pdu[0] <= 4 && pdu[1] != (pdu[0] == 1 ? (count + 7) / 8 : 2 * count))
                 return;
             Request request = pending;
             pending = null;

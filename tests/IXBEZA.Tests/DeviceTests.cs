@@ -1,11 +1,12 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 using DeviceStub;
 using Xunit;
 
 namespace IXBEZA.Tests
 {
-    // Jobs 7, 9, 13 and 14, and replies that the window must not take: a bad CRC, an exception.
+    // Jobs 7, 9, 13 and 14, and replies that the window must not take: a bad CRC, a late reply, an exception.
     public class DeviceTests
     {
         [Fact]
@@ -98,6 +99,27 @@ namespace IXBEZA.Tests
                 w.Expect("lb_status", "通讯超时", 3);
                 Assert.Equal("DAM", w.Text("tb_product_type"));
                 Assert.Equal("...", w.Text("txt_series"));
+            }
+        }
+
+        [Fact]
+        public void LateReply_IsNotTakenForTheNextRequest()
+        {
+            using (Window w = new Window())
+            {
+                w.Find<CheckBox>("client_timeout_recon").Checked = false;
+                w.Find<TabControl>("tabControl1").SelectedIndex = 1;
+                w.ConnectThrough(request =>
+                {
+                    Thread.Sleep(request[2] == 0x01 ? 1700 : 100);     // the device information comes after the timeout
+                    bool restart;
+                    return w.Device.Answer(request, out restart);
+                });
+                w.Click("read_ver_btn");
+                w.Expect("lb_status", "通讯超时", 3);
+                w.Click("btn_get_pr_k");
+                w.Expect("lb_status", "读取通道参数成功");
+                Assert.Equal("1", w.Text("passage_1_k"));
             }
         }
 
