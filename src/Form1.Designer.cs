@@ -19,7 +19,7 @@ namespace IXBEZA
             this.relay_delayed_txt = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.relay_reversal_btn = new System.Windows.Forms.Button();
-            this.replay_close_btn = new System.Windows.Forms.Button();
+            this.relay_close_btn = new System.Windows.Forms.Button();
             this.relay_on_btn = new System.Windows.Forms.Button();
             this.read_ver_btn = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
@@ -271,7 +271,7 @@ namespace IXBEZA
             this.Relay.Controls.Add(this.relay_delayed_txt);
             this.Relay.Controls.Add(this.label1);
             this.Relay.Controls.Add(this.relay_reversal_btn);
-            this.Relay.Controls.Add(this.replay_close_btn);
+            this.Relay.Controls.Add(this.relay_close_btn);
             this.Relay.Controls.Add(this.relay_on_btn);
             this.Relay.Location = new System.Drawing.Point(4, 24);
             this.Relay.Name = "Relay";
@@ -319,15 +319,15 @@ namespace IXBEZA
             this.relay_reversal_btn.UseVisualStyleBackColor = true;
             this.relay_reversal_btn.Click += new System.EventHandler(this.relay_reversal_btn_Click);
             // 
-            // replay_close_btn
+            // relay_close_btn
             // 
-            this.replay_close_btn.Location = new System.Drawing.Point(128, 57);
-            this.replay_close_btn.Name = "replay_close_btn";
-            this.replay_close_btn.Size = new System.Drawing.Size(75, 23);
-            this.replay_close_btn.TabIndex = 1;
-            this.replay_close_btn.Text = "关";
-            this.replay_close_btn.UseVisualStyleBackColor = true;
-            this.replay_close_btn.Click += new System.EventHandler(this.replay_close_btn_Click);
+            this.relay_close_btn.Location = new System.Drawing.Point(128, 57);
+            this.relay_close_btn.Name = "relay_close_btn";
+            this.relay_close_btn.Size = new System.Drawing.Size(75, 23);
+            this.relay_close_btn.TabIndex = 1;
+            this.relay_close_btn.Text = "关";
+            this.relay_close_btn.UseVisualStyleBackColor = true;
+            this.relay_close_btn.Click += new System.EventHandler(this.relay_close_btn_Click);
             // 
             // relay_on_btn
             // 
@@ -2830,7 +2830,7 @@ namespace IXBEZA
         private System.Windows.Forms.TextBox relay_delayed_txt;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Button relay_reversal_btn;
-        private System.Windows.Forms.Button replay_close_btn;
+        private System.Windows.Forms.Button relay_close_btn;
         private System.Windows.Forms.Button relay_on_btn;
         private System.Windows.Forms.Label label36;
         private System.Windows.Forms.Label label34;

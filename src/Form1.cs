@@ -761,7 +761,7 @@ namespace IXBEZA
             SetRelay(true);
         }
 
-        private void replay_close_btn_Click(object sender, EventArgs e)
+        private void relay_close_btn_Click(object sender, EventArgs e)
         {
             SetRelay(false);
         }

@@ -52,7 +52,7 @@ namespace IXBEZA.Tests
                 w.Click("relay_on_btn");
                 w.Expect("lb_status", "继电器已打开");
                 Assert.True(w.Device.Relay);
-                w.Click("replay_close_btn");
+                w.Click("relay_close_btn");
                 w.Expect("lb_status", "继电器已关闭");
                 Assert.False(w.Device.Relay);
                 w.Click("relay_reversal_btn");
