@@ -53,10 +53,10 @@ namespace IXBEZA
             this.local_port_lp = new System.Windows.Forms.Label();
             this.agreement_lb = new System.Windows.Forms.Label();
             this.label12 = new System.Windows.Forms.Label();
-            this.udb_server_rb = new System.Windows.Forms.RadioButton();
+            this.udp_server_rb = new System.Windows.Forms.RadioButton();
             this.local_ip_txt = new System.Windows.Forms.TextBox();
             this.local_ip_lb = new System.Windows.Forms.Label();
-            this.udb_client_rb = new System.Windows.Forms.RadioButton();
+            this.udp_client_rb = new System.Windows.Forms.RadioButton();
             this.target_ip_txt = new System.Windows.Forms.TextBox();
             this.tcp_server_rb = new System.Windows.Forms.RadioButton();
             this.label11 = new System.Windows.Forms.Label();
@@ -538,10 +538,10 @@ namespace IXBEZA
             this.ip_panel.Controls.Add(this.local_port_lp);
             this.ip_panel.Controls.Add(this.agreement_lb);
             this.ip_panel.Controls.Add(this.label12);
-            this.ip_panel.Controls.Add(this.udb_server_rb);
+            this.ip_panel.Controls.Add(this.udp_server_rb);
             this.ip_panel.Controls.Add(this.local_ip_txt);
             this.ip_panel.Controls.Add(this.local_ip_lb);
-            this.ip_panel.Controls.Add(this.udb_client_rb);
+            this.ip_panel.Controls.Add(this.udp_client_rb);
             this.ip_panel.Controls.Add(this.target_ip_txt);
             this.ip_panel.Controls.Add(this.tcp_server_rb);
             this.ip_panel.Controls.Add(this.label11);
@@ -696,17 +696,17 @@ namespace IXBEZA
             this.label12.TabIndex = 12;
             this.label12.Text = "目标端口：";
             // 
-            // udb_server_rb
+            // udp_server_rb
             // 
-            this.udb_server_rb.AutoSize = true;
-            this.udb_server_rb.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.udb_server_rb.Location = new System.Drawing.Point(356, 11);
-            this.udb_server_rb.Name = "udb_server_rb";
-            this.udb_server_rb.Size = new System.Drawing.Size(106, 20);
-            this.udb_server_rb.TabIndex = 0;
-            this.udb_server_rb.Text = "UDP Server";
-            this.udb_server_rb.UseVisualStyleBackColor = true;
-            this.udb_server_rb.MouseUp += new System.Windows.Forms.MouseEventHandler(this.tcp_model_rb_MouseUp);
+            this.udp_server_rb.AutoSize = true;
+            this.udp_server_rb.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.udp_server_rb.Location = new System.Drawing.Point(356, 11);
+            this.udp_server_rb.Name = "udp_server_rb";
+            this.udp_server_rb.Size = new System.Drawing.Size(106, 20);
+            this.udp_server_rb.TabIndex = 0;
+            this.udp_server_rb.Text = "UDP Server";
+            this.udp_server_rb.UseVisualStyleBackColor = true;
+            this.udp_server_rb.MouseUp += new System.Windows.Forms.MouseEventHandler(this.tcp_model_rb_MouseUp);
             // 
             // local_ip_txt
             // 
@@ -727,17 +727,17 @@ namespace IXBEZA
             this.local_ip_lb.TabIndex = 12;
             this.local_ip_lb.Text = "本地IP：";
             // 
-            // udb_client_rb
+            // udp_client_rb
             // 
-            this.udb_client_rb.AutoSize = true;
-            this.udb_client_rb.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.udb_client_rb.Location = new System.Drawing.Point(244, 11);
-            this.udb_client_rb.Name = "udb_client_rb";
-            this.udb_client_rb.Size = new System.Drawing.Size(106, 20);
-            this.udb_client_rb.TabIndex = 0;
-            this.udb_client_rb.Text = "UDP Client";
-            this.udb_client_rb.UseVisualStyleBackColor = true;
-            this.udb_client_rb.MouseUp += new System.Windows.Forms.MouseEventHandler(this.tcp_model_rb_MouseUp);
+            this.udp_client_rb.AutoSize = true;
+            this.udp_client_rb.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.udp_client_rb.Location = new System.Drawing.Point(244, 11);
+            this.udp_client_rb.Name = "udp_client_rb";
+            this.udp_client_rb.Size = new System.Drawing.Size(106, 20);
+            this.udp_client_rb.TabIndex = 0;
+            this.udp_client_rb.Text = "UDP Client";
+            this.udp_client_rb.UseVisualStyleBackColor = true;
+            this.udp_client_rb.MouseUp += new System.Windows.Forms.MouseEventHandler(this.tcp_model_rb_MouseUp);
             // 
             // target_ip_txt
             // 
@@ -2871,10 +2871,10 @@ namespace IXBEZA
         private System.Windows.Forms.Label local_port_lp;
         private System.Windows.Forms.Label agreement_lb;
         private System.Windows.Forms.Label label12;
-        private System.Windows.Forms.RadioButton udb_server_rb;
+        private System.Windows.Forms.RadioButton udp_server_rb;
         private System.Windows.Forms.TextBox local_ip_txt;
         private System.Windows.Forms.Label local_ip_lb;
-        private System.Windows.Forms.RadioButton udb_client_rb;
+        private System.Windows.Forms.RadioButton udp_client_rb;
         private System.Windows.Forms.TextBox target_ip_txt;
         private System.Windows.Forms.RadioButton tcp_server_rb;
         private System.Windows.Forms.Label label11;

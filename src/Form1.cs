@@ -96,7 +96,7 @@ namespace IXBEZA
         // client modes use 目标IP/目标端口, server modes 本地IP and the list of devices
         void ShowLinkMode()
         {
-            bool server = tcp_server_rb.Checked || udb_server_rb.Checked;
+            bool server = tcp_server_rb.Checked || udp_server_rb.Checked;
             local_ip_lb.Enabled = local_ip_cmb.Enabled = server;
             label11.Enabled = target_ip_txt.Enabled = !server;
             label12.Enabled = target_port_txt.Enabled = !server;
@@ -105,7 +105,7 @@ namespace IXBEZA
 
         void LockLink(bool locked)
         {
-            foreach (Control c in new Control[] { tcp_client_rb, tcp_server_rb, udb_client_rb, udb_server_rb, local_ip_cmb, local_port_txt, target_ip_txt, target_port_txt })
+            foreach (Control c in new Control[] { tcp_client_rb, tcp_server_rb, udp_client_rb, udp_server_rb, local_ip_cmb, local_port_txt, target_ip_txt, target_port_txt })
                 c.Enabled = !locked;
             if (!locked)
                 ShowLinkMode();
@@ -157,7 +157,7 @@ namespace IXBEZA
                     tcp_listener.Start();
                     Accept(tcp_listener);
                 }
-                else if (udb_client_rb.Checked)
+                else if (udp_client_rb.Checked)
                 {
                     udp_target = new IPEndPoint(IPAddress.Parse(target_ip_txt.Text), int.Parse(target_port_txt.Text));
                     udp_client = new UdpClient(new IPEndPoint(IPAddress.Any, local_port));
@@ -224,7 +224,7 @@ namespace IXBEZA
             btn_stop_restcon.Visible = false;
             btn_con.Text = "断开";
             btn_con.BackColor = Color.LightGreen;
-            lb_con_statu.Text = tcp_client_rb.Checked || udb_client_rb.Checked ? "已连接" : "监听中";
+            lb_con_statu.Text = tcp_client_rb.Checked || udp_client_rb.Checked ? "已连接" : "监听中";
             lb_con_statu.Visible = true;
             lb_status.Text = "状态信息：连接成功";
             if (tcp_client_rb.Checked)
@@ -430,7 +430,7 @@ namespace IXBEZA
             if (udp != udp_client)
                 return;
             string key = null;
-            if (udb_server_rb.Checked)
+            if (udp_server_rb.Checked)
             {
                 key = from.ToString();
                 if (!devices.ContainsKey(key))
@@ -466,7 +466,7 @@ namespace IXBEZA
         {
             if (pending != null || requests.Count == 0)
                 return;
-            object target = tcp_client != null ? tcp_client : udb_client_rb.Checked ? (object)udp_target : device_key != null ? devices[device_key] : null;
+            object target = tcp_client != null ? tcp_client : udp_client_rb.Checked ? (object)udp_target : device_key != null ? devices[device_key] : null;
             if (target == null)
             {
                 requests.Clear();

@@ -28,11 +28,11 @@ namespace IXBEZA.Tests
         {
             using (Window w = new Window())
             {
-                w.Choose("udb_server_rb");
+                w.Choose("udp_server_rb");
                 Assert.True(w.Find<ComboBox>("client_cmb").Enabled);
                 Assert.True(w.Find<ComboBox>("local_ip_cmb").Enabled);
                 Assert.False(w.Find<TextBox>("target_ip_txt").Enabled);
-                w.Choose("udb_client_rb");
+                w.Choose("udp_client_rb");
                 Assert.False(w.Find<ComboBox>("client_cmb").Enabled);
                 Assert.False(w.Find<ComboBox>("local_ip_cmb").Enabled);
                 Assert.True(w.Find<TextBox>("target_port_txt").Enabled);
@@ -68,7 +68,7 @@ namespace IXBEZA.Tests
                 w.Expect("lb_status", "连接失败");
                 Assert.Equal("连接", w.Text("btn_con"));
                 Assert.True(w.Find<TextBox>("target_port_txt").Enabled);
-                Assert.True(w.Find<RadioButton>("udb_client_rb").Enabled);
+                Assert.True(w.Find<RadioButton>("udp_client_rb").Enabled);
             }
         }
 
@@ -148,7 +148,7 @@ namespace IXBEZA.Tests
             {
                 w.Device.Model = "UDP-C";
                 w.Link = Link.UdpListen(w.Device, 0);
-                w.Choose("udb_client_rb");
+                w.Choose("udp_client_rb");
                 w.Set("target_ip_txt", "127.0.0.1");
                 w.Set("target_port_txt", w.Link.Port.ToString());
                 w.Click("btn_con");
@@ -164,7 +164,7 @@ namespace IXBEZA.Tests
             {
                 int port = Window.FreePort();
                 w.Device.Model = "UDP-S";
-                w.Choose("udb_server_rb");
+                w.Choose("udp_server_rb");
                 w.Set("local_ip_cmb", "127.0.0.1");
                 w.Set("local_port_txt", port.ToString());
                 w.Click("btn_con");
