@@ -239,7 +239,7 @@ namespace IXBEZA
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.delay_method_timer = new System.Windows.Forms.Timer(this.components);
             this.breaktimer = new System.Windows.Forms.Timer(this.components);
-            this.timit_time = new System.Windows.Forms.Timer(this.components);
+            this.connect_limit_timer = new System.Windows.Forms.Timer(this.components);
             this.timeout_recon_timer = new System.Windows.Forms.Timer(this.components);
             this.Relay.SuspendLayout();
             this.groupBox1.SuspendLayout();
@@ -2751,10 +2751,10 @@ namespace IXBEZA
             this.breaktimer.Interval = 1200;
             this.breaktimer.Tick += new System.EventHandler(this.breaktimer_Tick);
             // 
-            // timit_time
+            // connect_limit_timer
             // 
-            this.timit_time.Interval = 3000;
-            this.timit_time.Tick += new System.EventHandler(this.timit_time_Tick);
+            this.connect_limit_timer.Interval = 3000;
+            this.connect_limit_timer.Tick += new System.EventHandler(this.connect_limit_timer_Tick);
             // 
             // timeout_recon_timer
             // 
@@ -3039,7 +3039,7 @@ namespace IXBEZA
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.Timer delay_method_timer;
         private System.Windows.Forms.Timer breaktimer;
-        private System.Windows.Forms.Timer timit_time;
+        private System.Windows.Forms.Timer connect_limit_timer;
         private System.Windows.Forms.Timer timeout_recon_timer;
         private System.Windows.Forms.Button btn_sign;
         private System.Windows.Forms.Button btn_show_command_btn;

@@ -146,7 +146,7 @@ namespace IXBEZA
                     if (local_port != 0)
                         client.Client.Bind(new IPEndPoint(IPAddress.Any, local_port));
                     connecting = true;
-                    timit_time.Start();
+                    connect_limit_timer.Start();
                     lb_status.Text = "状态信息：正在连接 " + target_ip_txt.Text + ":" + target_port_txt.Text;
                     client.BeginConnect(IPAddress.Parse(target_ip_txt.Text), int.Parse(target_port_txt.Text), ar => Ui(() => TcpConnected(client, ar)), null);
                     return;
@@ -181,7 +181,7 @@ namespace IXBEZA
         {
             if (client != tcp_client)
                 return;
-            timit_time.Stop();
+            connect_limit_timer.Stop();
             connecting = false;
             try
             {
@@ -198,9 +198,9 @@ namespace IXBEZA
         }
 
         // the 3 s limit of a TCP Client connection
-        private void timit_time_Tick(object sender, EventArgs e)
+        private void connect_limit_timer_Tick(object sender, EventArgs e)
         {
-            timit_time.Stop();
+            connect_limit_timer.Stop();
             if (!connecting)
                 return;
             CloseLink();
@@ -249,7 +249,7 @@ namespace IXBEZA
         void CloseLink()
         {
             connected = connecting = false;
-            timit_time.Stop();
+            connect_limit_timer.Stop();
             breaktimer.Stop();
             timeout_info.Stop();
             delay_method_timer.Stop();
