@@ -50,7 +50,7 @@ namespace IXBEZA
             this.agreement_cb = new System.Windows.Forms.CheckBox();
             this.local_port_txt = new System.Windows.Forms.TextBox();
             this.target_port_txt = new System.Windows.Forms.TextBox();
-            this.local_port_lp = new System.Windows.Forms.Label();
+            this.local_port_lb = new System.Windows.Forms.Label();
             this.agreement_lb = new System.Windows.Forms.Label();
             this.label12 = new System.Windows.Forms.Label();
             this.udp_server_rb = new System.Windows.Forms.RadioButton();
@@ -535,7 +535,7 @@ namespace IXBEZA
             this.ip_panel.Controls.Add(this.btn_con);
             this.ip_panel.Controls.Add(this.local_port_txt);
             this.ip_panel.Controls.Add(this.target_port_txt);
-            this.ip_panel.Controls.Add(this.local_port_lp);
+            this.ip_panel.Controls.Add(this.local_port_lb);
             this.ip_panel.Controls.Add(this.agreement_lb);
             this.ip_panel.Controls.Add(this.label12);
             this.ip_panel.Controls.Add(this.udp_server_rb);
@@ -669,14 +669,14 @@ namespace IXBEZA
             this.target_port_txt.TabIndex = 13;
             this.target_port_txt.Text = "502";
             // 
-            // local_port_lp
+            // local_port_lb
             // 
-            this.local_port_lp.AutoSize = true;
-            this.local_port_lp.Location = new System.Drawing.Point(18, 75);
-            this.local_port_lp.Name = "local_port_lp";
-            this.local_port_lp.Size = new System.Drawing.Size(88, 16);
-            this.local_port_lp.TabIndex = 12;
-            this.local_port_lp.Text = "本地端口：";
+            this.local_port_lb.AutoSize = true;
+            this.local_port_lb.Location = new System.Drawing.Point(18, 75);
+            this.local_port_lb.Name = "local_port_lb";
+            this.local_port_lb.Size = new System.Drawing.Size(88, 16);
+            this.local_port_lb.TabIndex = 12;
+            this.local_port_lb.Text = "本地端口：";
             // 
             // agreement_lb
             // 
@@ -2868,7 +2868,7 @@ namespace IXBEZA
         private System.Windows.Forms.CheckBox agreement_cb;
         private System.Windows.Forms.TextBox local_port_txt;
         private System.Windows.Forms.TextBox target_port_txt;
-        private System.Windows.Forms.Label local_port_lp;
+        private System.Windows.Forms.Label local_port_lb;
         private System.Windows.Forms.Label agreement_lb;
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.RadioButton udp_server_rb;
